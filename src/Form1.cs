@@ -94,7 +94,7 @@ namespace WindowsApplication1
         //Dalej
         private void bDalej_Click(object sender, EventArgs e)
         {
-            this.BackgroundImage = Image.FromFile("Resources\\BG3.jpg");
+            this.BackgroundImage = Image.FromFile("Resources/BG3.jpg");
             lMoc.Visible = true;
             laIlosc.Visible = true;
             pSchemat.Visible = true;
@@ -187,46 +187,46 @@ namespace WindowsApplication1
             //B++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++
             if (cZabezpieczenie.Text == "Wyłącznik" & lpRozruch.Text == "Rozruch Bezpośredni")
             {
-                pSchemat.Image = Image.FromFile("Resources\\Bezposredni_Wylacznik.GIF");
+                pSchemat.Image = Image.FromFile("Resources/Bezposredni_Wylacznik.GIF");
             }
             else if (cZabezpieczenie.Text == "Bezpieczniki" & lpRozruch.Text == "Rozruch Bezpośredni")
             {
-                pSchemat.Image = Image.FromFile("Resources\\Bezposredni_Bezpieczniki.GIF");
+                pSchemat.Image = Image.FromFile("Resources/Bezposredni_Bezpieczniki.GIF");
             }
                 //B+++++++++++++++++++++++++++++++++++++++++++++++++++++++++++
             else if (cZabezpieczenie.Text == "Wyłącznik" & lpRozruch.Text == "Układ Nawrotny")
             {
-                pSchemat.Image = Image.FromFile("Resources\\Nawrotny_Wylacznik.GIF");
+                pSchemat.Image = Image.FromFile("Resources/Nawrotny_Wylacznik.GIF");
             }
             else if (cZabezpieczenie.Text == "Bezpieczniki" & lpRozruch.Text == "Układ Nawrotny")
             {
-                pSchemat.Image = Image.FromFile("Resources\\Nawrotny_Bezpieczniki.GIF");
+                pSchemat.Image = Image.FromFile("Resources/Nawrotny_Bezpieczniki.GIF");
             }
                 //B+++++++++++++++++++++++++++++++++++++++++++++++++++++++++++
             else if (cZabezpieczenie.Text == "Wyłącznik" & lpRozruch.Text == "Rozruch Gwiazda-Trójkąt")
             {
-                pSchemat.Image = Image.FromFile("Resources\\GT_Wylacznik.GIF");
+                pSchemat.Image = Image.FromFile("Resources/GT_Wylacznik.GIF");
             }
             else if (cZabezpieczenie.Text == "Bezpieczniki" & lpRozruch.Text == "Rozruch Gwiazda-Trójkąt")
             {
-                pSchemat.Image = Image.FromFile("Resources\\GT_Bezpieczniki.GIF");
+                pSchemat.Image = Image.FromFile("Resources/GT_Bezpieczniki.GIF");
             }
                 //B+++++++++++++++++++++++++++++++++++++++++++++++++++++++++++
             else if (cZabezpieczenie.Text == "Wyłącznik" & lpRozruch.Text == "Softstart")
             {
-                pSchemat.Image = Image.FromFile("Resources\\Softstart_Wylacznik.GIF");
+                pSchemat.Image = Image.FromFile("Resources/Softstart_Wylacznik.GIF");
             }
             else if (cZabezpieczenie.Text == "Bezpieczniki" & cPrzekaznik.Text == "3RW30")
             {
-                pSchemat.Image = Image.FromFile("Resources\\Softstart_Bezpieczniki.GIF");
+                pSchemat.Image = Image.FromFile("Resources/Softstart_Bezpieczniki.GIF");
             }
             else if (cZabezpieczenie.Text == "Bezpieczniki" & cPrzekaznik.Text == "3RW40")
             {
-                pSchemat.Image = Image.FromFile("Resources\\Softstart_Bezpieczniki_3RW4.GIF");
+                pSchemat.Image = Image.FromFile("Resources/Softstart_Bezpieczniki_3RW4.GIF");
             }
             else if (cZabezpieczenie.Text == "Bezpieczniki" & cPrzekaznik.Text == "3RW44")
             {
-                pSchemat.Image = Image.FromFile("Resources\\Softstart_Bezpieczniki_3RW4.GIF");
+                pSchemat.Image = Image.FromFile("Resources/Softstart_Bezpieczniki_3RW4.GIF");
             }
 
             // The temporary Text binding is cleared again straight after DataSource is set, so co1
@@ -242,78 +242,78 @@ namespace WindowsApplication1
             //zabezpieczenie
             if (tZabezpieczenie.Text.StartsWith("3KL", StringComparison.InvariantCultureIgnoreCase))
             {
-                pZabezpieczenie.Image = Image.FromFile("Resources\\3KL.GIF");
+                pZabezpieczenie.Image = Image.FromFile("Resources/3KL.GIF");
             }
             else if (tZabezpieczenie.Text.StartsWith("3NJ", StringComparison.InvariantCultureIgnoreCase))
             {
-                pZabezpieczenie.Image = Image.FromFile("Resources\\3NJ.GIF");
+                pZabezpieczenie.Image = Image.FromFile("Resources/3NJ.GIF");
             }
             else if (tZabezpieczenie.Text.StartsWith("3NP4", StringComparison.InvariantCultureIgnoreCase))
             {
-                pZabezpieczenie.Image = Image.FromFile("Resources\\3NP4.GIF");
+                pZabezpieczenie.Image = Image.FromFile("Resources/3NP4.GIF");
             }
             else if (tZabezpieczenie.Text.StartsWith("3NP5", StringComparison.InvariantCultureIgnoreCase))
             {
-                pZabezpieczenie.Image = Image.FromFile("Resources\\3NP5.GIF");
+                pZabezpieczenie.Image = Image.FromFile("Resources/3NP5.GIF");
             }
 
             //przekaźnik
             if (cPrzekaznik.Text == "Termiczny")
             {
-                pPrzekaznik.Image = Image.FromFile("Resources\\3RU.GIF");
+                pPrzekaznik.Image = Image.FromFile("Resources/3RU.GIF");
             }
 
             else if (cPrzekaznik.Text == "Elektroniczny")
             {
-                pPrzekaznik.Image = Image.FromFile("Resources\\3RB.GIF");
+                pPrzekaznik.Image = Image.FromFile("Resources/3RB.GIF");
             }
             else if (cPrzekaznik.Text == "3RW30" & cZabezpieczenie.Text == "Bezpieczniki")
             {
-                pPrzekaznik.Image = Image.FromFile("Resources\\3RU.GIF");
+                pPrzekaznik.Image = Image.FromFile("Resources/3RU.GIF");
             }
 
             //łącznik
             if (tLacznik.Text.StartsWith("3LD", StringComparison.InvariantCultureIgnoreCase))
             {
-                pLacznik.Image = Image.FromFile("Resources\\3LD.GIF");
+                pLacznik.Image = Image.FromFile("Resources/3LD.GIF");
             }
             else if (tLacznik.Text.StartsWith("3KA", StringComparison.InvariantCultureIgnoreCase))
             {
-                pLacznik.Image = Image.FromFile("Resources\\3KA.GIF");
+                pLacznik.Image = Image.FromFile("Resources/3KA.GIF");
             }
             else if (tLacznik.Text.StartsWith("3KE", StringComparison.InvariantCultureIgnoreCase))
             {
-                pLacznik.Image = Image.FromFile("Resources\\3KE.GIF");
+                pLacznik.Image = Image.FromFile("Resources/3KE.GIF");
             }
             //Softstart
             if (cPrzekaznik.Text == "3RW30")
             {
-                pSoftstart.Image = Image.FromFile("Resources\\3RW3_4.GIF");
+                pSoftstart.Image = Image.FromFile("Resources/3RW3_4.GIF");
             }
             else if (cPrzekaznik.Text == "3RW44")
             {
-                pSoftstart.Image = Image.FromFile("Resources\\3RW44.GIF");
+                pSoftstart.Image = Image.FromFile("Resources/3RW44.GIF");
             }
             else if (cPrzekaznik.Text == "3RW40")
             {
-                pSoftstart.Image = Image.FromFile("Resources\\3RW3_4.GIF");
+                pSoftstart.Image = Image.FromFile("Resources/3RW3_4.GIF");
             }
 
             //Stycznik
             if (tStycznik.Text.StartsWith("3RT", StringComparison.InvariantCultureIgnoreCase))
             {
-                pStycznik.Image = Image.FromFile("Resources\\3RT.GIF");
+                pStycznik.Image = Image.FromFile("Resources/3RT.GIF");
             }
             else if (tStycznik.Text.StartsWith("3TF", StringComparison.InvariantCultureIgnoreCase))
             {
-                pStycznik.Image = Image.FromFile("Resources\\3TF.GIF");
+                pStycznik.Image = Image.FromFile("Resources/3TF.GIF");
             }
 
             //Przekładnik lipa
-            pPrzekladnik.Image = Image.FromFile("Resources\\4NC.GIF");
+            pPrzekladnik.Image = Image.FromFile("Resources/4NC.GIF");
 
             //Silnik lipa 
-            pSilnik.Image = Image.FromFile("Resources\\1LA.GIF");
+            pSilnik.Image = Image.FromFile("Resources/1LA.GIF");
 
             //Data Binding
 
@@ -396,7 +396,7 @@ namespace WindowsApplication1
                     lIloscZabezpieczenie.DataBindings.Add("Text", dView, "Ilość_Wyłącznik");
                     tPradZabezpieczenia.DataBindings.Add("Text", dView, "Prąd_nastawczy_wyzwalacza_przeciążeniowego_Ir");
                     //pikutra wyłącznika 
-                    pZabezpieczenie.Image = Image.FromFile("Resources\\3RV.GIF");
+                    pZabezpieczenie.Image = Image.FromFile("Resources/3RV.GIF");
                 }
                     //Bezpieczniki
                 else if (cZabezpieczenie.Text == "Bezpieczniki")
@@ -476,7 +476,7 @@ namespace WindowsApplication1
                     tZabezpieczenie.DataBindings.Add("Text", dView, "Wyłącznik");
                     lIloscZabezpieczenie.DataBindings.Add("Text", dView, "Ilość_Wyłącznik");
                     tPradZabezpieczenia.DataBindings.Add("Text", dView, "Prąd_nastawczy_wyzwalacza_przeciążeniowego_Ir");
-                    pZabezpieczenie.Image = Image.FromFile("Resources\\3RV.GIF");
+                    pZabezpieczenie.Image = Image.FromFile("Resources/3RV.GIF");
                 }
                     //Bezpieczniki
                 else if (cZabezpieczenie.Text == "Bezpieczniki")
@@ -565,7 +565,7 @@ namespace WindowsApplication1
                     tZabezpieczenie.DataBindings.Add("Text", dView, "Wyłącznik");
                     lIloscZabezpieczenie.DataBindings.Add("Text", dView, "Ilość_Wyłącznik");
                     tPradZabezpieczenia.DataBindings.Add("Text", dView, "Prąd_nastawczy_wyzwalacza_przeciążeniowego_Ir");
-                    pZabezpieczenie.Image = Image.FromFile("Resources\\3RV.GIF");
+                    pZabezpieczenie.Image = Image.FromFile("Resources/3RV.GIF");
                 }
                     //Bezpieczniki
                 else if (cZabezpieczenie.Text == "Bezpieczniki")
@@ -673,7 +673,7 @@ namespace WindowsApplication1
                     lIloscZabezpieczenie.DataBindings.Add("Text", dView, "Ilość_Wyłącznik");
                     tPradZabezpieczenia.DataBindings.Add("Text", dView, "Prąd_nastawczy_wyzwalacza_przeciążeniowego_Ir");
                     //pikutra wyłącznika 
-                    pZabezpieczenie.Image = Image.FromFile("Resources\\3RV.GIF");
+                    pZabezpieczenie.Image = Image.FromFile("Resources/3RV.GIF");
                 }
                     //Bezpieczniki 
                 else
@@ -1311,7 +1311,7 @@ namespace WindowsApplication1
             }
             //
 
-            this.BackgroundImage = Image.FromFile("Resources\\BG2.jpg");
+            this.BackgroundImage = Image.FromFile("Resources/BG2.jpg");
 
             //Pokazuje Parametry Wybor
             pParametry.Visible = true;
@@ -1364,7 +1364,7 @@ namespace WindowsApplication1
 
             //
 
-            this.BackgroundImage = Image.FromFile("Resources\\BG2.jpg");
+            this.BackgroundImage = Image.FromFile("Resources/BG2.jpg");
 
             //Pokazuje Parametry Wybor
             pParametry.Visible = true;
@@ -1414,7 +1414,7 @@ namespace WindowsApplication1
 
             //
 
-            this.BackgroundImage = Image.FromFile("Resources\\BG2.jpg");
+            this.BackgroundImage = Image.FromFile("Resources/BG2.jpg");
 
             //Pokazuje Parametry Wybor
             lpRozruch.Text = "Rozruch Gwiazda-Trójkąt";
@@ -1464,7 +1464,7 @@ namespace WindowsApplication1
             }
             //
 
-            this.BackgroundImage = Image.FromFile("Resources\\BG2.jpg");
+            this.BackgroundImage = Image.FromFile("Resources/BG2.jpg");
 
             //Pokazuje Parametry Wybor
             lpRozruch.Text = "Softstart";
@@ -1559,7 +1559,7 @@ namespace WindowsApplication1
                 dgv.Rows.Clear();
             }
 
-            this.BackgroundImage = Image.FromFile("Resources\\BG1.jpg");
+            this.BackgroundImage = Image.FromFile("Resources/BG1.jpg");
 
             //Enables buttony 
             bBezposredni.Enabled = true;
@@ -1682,27 +1682,27 @@ namespace WindowsApplication1
             //zabezpieczenie
             if (tZabezpieczenie.Text.StartsWith("3KL", StringComparison.InvariantCultureIgnoreCase))
             {
-                pZabezpieczenie.Image = Image.FromFile("Resources\\3KL.GIF");
+                pZabezpieczenie.Image = Image.FromFile("Resources/3KL.GIF");
             }
             else if (tZabezpieczenie.Text.StartsWith("3NJ", StringComparison.InvariantCultureIgnoreCase))
             {
-                pZabezpieczenie.Image = Image.FromFile("Resources\\3NJ.GIF");
+                pZabezpieczenie.Image = Image.FromFile("Resources/3NJ.GIF");
             }
             else if (tZabezpieczenie.Text.StartsWith("3NP4", StringComparison.InvariantCultureIgnoreCase))
             {
-                pZabezpieczenie.Image = Image.FromFile("Resources\\3NP4.GIF");
+                pZabezpieczenie.Image = Image.FromFile("Resources/3NP4.GIF");
             }
             else if (tZabezpieczenie.Text.StartsWith("3NP5", StringComparison.InvariantCultureIgnoreCase))
             {
-                pZabezpieczenie.Image = Image.FromFile("Resources\\3NP5.GIF");
+                pZabezpieczenie.Image = Image.FromFile("Resources/3NP5.GIF");
             }
             else if (tZabezpieczenie.Text.StartsWith("3RV", StringComparison.InvariantCultureIgnoreCase))
             {
-                pZabezpieczenie.Image = Image.FromFile("Resources\\3RV.GIF");
+                pZabezpieczenie.Image = Image.FromFile("Resources/3RV.GIF");
             }
             else if (tZabezpieczenie.Text.StartsWith("3VL", StringComparison.InvariantCultureIgnoreCase))
             {
-                pZabezpieczenie.Image = Image.FromFile("Resources\\3VL.GIF");
+                pZabezpieczenie.Image = Image.FromFile("Resources/3VL.GIF");
             }
         }
 
@@ -1714,11 +1714,11 @@ namespace WindowsApplication1
         {
             if (cPrzekaznik.Text.StartsWith("3RU", StringComparison.InvariantCultureIgnoreCase))
             {
-                pPrzekaznik.Image = Image.FromFile("Resources\\3RU.GIF");
+                pPrzekaznik.Image = Image.FromFile("Resources/3RU.GIF");
             }
             else if (cPrzekaznik.Text.StartsWith("3RB", StringComparison.InvariantCultureIgnoreCase))
             {
-                pPrzekaznik.Image = Image.FromFile("Resources\\3RB.GIF");
+                pPrzekaznik.Image = Image.FromFile("Resources/3RB.GIF");
             }
         }
         private void tLacznik_TextChanged(object sender, EventArgs e)
@@ -1726,15 +1726,15 @@ namespace WindowsApplication1
             //łącznik
             if (tLacznik.Text.StartsWith("3LD", StringComparison.InvariantCultureIgnoreCase))
             {
-                pLacznik.Image = Image.FromFile("Resources\\3LD.GIF");
+                pLacznik.Image = Image.FromFile("Resources/3LD.GIF");
             }
             else if (tLacznik.Text.StartsWith("3KA", StringComparison.InvariantCultureIgnoreCase))
             {
-                pLacznik.Image = Image.FromFile("Resources\\3KA.GIF");
+                pLacznik.Image = Image.FromFile("Resources/3KA.GIF");
             }
             else if (tLacznik.Text.StartsWith("3KE", StringComparison.InvariantCultureIgnoreCase))
             {
-                pLacznik.Image = Image.FromFile("Resources\\3KE.GIF");
+                pLacznik.Image = Image.FromFile("Resources/3KE.GIF");
             }
         }
 
@@ -1743,11 +1743,11 @@ namespace WindowsApplication1
             //Stycznik
             if (tStycznik.Text.StartsWith("3RT", StringComparison.InvariantCultureIgnoreCase))
             {
-                pStycznik.Image = Image.FromFile("Resources\\3RT.GIF");
+                pStycznik.Image = Image.FromFile("Resources/3RT.GIF");
             }
             else if (tStycznik.Text.StartsWith("3TF", StringComparison.InvariantCultureIgnoreCase))
             {
-                pStycznik.Image = Image.FromFile("Resources\\3TF.GIF");
+                pStycznik.Image = Image.FromFile("Resources/3TF.GIF");
             }
         }
 
@@ -1786,7 +1786,7 @@ namespace WindowsApplication1
         private void bPowrot_Click(object sender, EventArgs e)
         {
             NewDataSet.Clear();
-            this.BackgroundImage = Image.FromFile("Resources\\BG2.jpg");
+            this.BackgroundImage = Image.FromFile("Resources/BG2.jpg");
             //Erasing Tabel Widok
             if (dgv.DataSource != null)
             {
@@ -1857,7 +1857,7 @@ namespace WindowsApplication1
             else if (tSchemat.Text == "GT_Bezpieczniki")
             {
                 pZabezpGT.Visible = false;
-                pSchemat.Image = Image.FromFile("Resources\\GT_Bezpieczniki.GIF");
+                pSchemat.Image = Image.FromFile("Resources/GT_Bezpieczniki.GIF");
             }
            
 
@@ -1877,7 +1877,7 @@ namespace WindowsApplication1
             lIloscZabezpieczenie.DataBindings.Clear();
             lIloscZabezpieczenie.Text = "";
             lIloscZabezpieczenie.DataBindings.Add("Text", dView2, "Ilość_rozłącz");
-            pSchemat.Image=Image.FromFile("Resources\\GT_Bezpieczniki.GIF");
+            pSchemat.Image=Image.FromFile("Resources/GT_Bezpieczniki.GIF");
 
         }
 
@@ -1889,7 +1889,7 @@ namespace WindowsApplication1
             lIloscZabezpieczenie.DataBindings.Clear();
             lIloscZabezpieczenie.Text = "";
             lIloscZabezpieczenie.DataBindings.Add("Text", dView2, "Ilość_rozłącz2");
-            pSchemat.Image = Image.FromFile("Resources\\GT_Bezpieczniki_2zabezp.GIF");
+            pSchemat.Image = Image.FromFile("Resources/GT_Bezpieczniki_2zabezp.GIF");
         }
         /// <summary>
         /// Default
