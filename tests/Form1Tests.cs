@@ -1,6 +1,8 @@
 namespace WindowsApplication1.Tests
 {
     using System;
+    using System.Data;
+    using System.IO;
     using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
@@ -42,6 +44,24 @@ namespace WindowsApplication1.Tests
         {
             typeof(Control).GetMethod("OnMouseMove", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(Get<Panel>(form, "pParametry"), new object[] { new MouseEventArgs(MouseButtons.None, 0, 10, 10, 0) });
+        }
+
+        // A mode button, the four lists in their order, then Dalej as the mouse over the panel enables it.
+        static void Search(Form1 form, string mode, string napiecie, string zabezpieczenie, string przekaznik, string koordynacja)
+        {
+            Click(form, mode);
+            Choose(form, "cNapiecie", napiecie);
+            Choose(form, "cZabezpieczenie", zabezpieczenie);
+            Choose(form, "cPrzekaznik", przekaznik);
+            Choose(form, "cKoordynacja", koordynacja);
+            MoveMouseOverParameters(form);
+            Click(form, "bDalej");
+        }
+
+        // Each shown control's text, in the order the names are given.
+        static string[] Texts(Form1 form, params string[] names)
+        {
+            return names.Select(name => Get<Control>(form, name).Text).ToArray();
         }
 
         [Fact]
@@ -144,6 +164,140 @@ namespace WindowsApplication1.Tests
             Form1 form = Open();
             Click(form, "bZamknij");
             Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void Bezposredni_Dalej_ShowsTheLowestPowerRow()
+        {
+            using (Form1 form = Open())
+            {
+                Search(form, "bBezposredni", "400", "Bezpieczniki", "Termiczny", "Typ 2");
+                Assert.True(Get<Panel>(form, "pWyniki").Visible);
+                Assert.Equal("2.2", Get<ComboBox>(form, "co1").Text.Replace(',', '.'));
+                Assert.Equal(new[] { "3NP4010-0CH01", "1", "3NA3803", "3", "3RT1016-1BB41", "1", "3RU1116-1GB0", "1", "1LA7106-4AA10" },
+                    Texts(form, "tZabezpieczenie", "lIloscZabezpieczenie", "tBezpiecznik", "lIloscBezpiecznik", "tStycznik", "lIloscStycznik", "tPrzekaznik", "lIloscPrzekaznik", "tSilnik"));
+                Assert.True(Get<TextBox>(form, "tPrzekaznik").Visible);
+            }
+        }
+
+        [Fact]
+        public void Nawrotny_Dalej_ShowsTheLowestPowerRow()
+        {
+            using (Form1 form = Open())
+            {
+                Search(form, "bNawrotny", "500", "Wyłącznik", "Brak", "Typ 1");
+                Assert.Equal(new[] { "3RV1021-1BA10", "1", "1,4...2 A", "3RT1015-1BB41", "2", "500/24 V 63 VA" },
+                    Texts(form, "tZabezpieczenie", "lIloscZabezpieczenie", "tPradZabezpieczenia", "tStycznik", "lIloscStycznik", "tDane_Przekladnika"));
+                Assert.False(Get<TextBox>(form, "tPrzekaznik").Visible);
+            }
+        }
+
+        [Fact]
+        public void GwiazdaTrojkat_Dalej_ShowsStarAndDeltaContactors()
+        {
+            using (Form1 form = Open())
+            {
+                Search(form, "bGT", "400", "Wyłącznik", "Termiczny", "Typ 1");
+                Assert.Equal(new[] { "3RV1021-4AA10", "3RT1016-1BB41", "3RT1015-1BB41", "1", "3RU1116-1JB0" },
+                    Texts(form, "tZabezpieczenie", "tStycznik", "tStycznikPom", "lIloscStycznikPom", "tPrzekaznik"));
+                Assert.Equal("Stycznik Gwiazda", Get<Label>(form, "laStycznikPom").Text);
+                Assert.False(Get<Panel>(form, "pZabezpGT").Visible);
+            }
+        }
+
+        [Fact]
+        public void GwiazdaTrojkat_DoubleProtection_ShowsTheSecondQuantities()
+        {
+            using (Form1 form = Open())
+            {
+                Search(form, "bGT", "400", "Bezpieczniki", "Termiczny", "Typ 2");
+                Assert.False(Get<Panel>(form, "pZabezpGT").Visible);
+                Get<ComboBox>(form, "co1").SelectedIndex = 1;
+                Assert.True(Get<Panel>(form, "pZabezpGT").Visible);
+                Assert.Equal(new[] { "3", "1" }, Texts(form, "lIloscBezpiecznik", "lIloscZabezpieczenie"));
+                Get<RadioButton>(form, "rbZabezpieczenie2").Checked = true;
+                Assert.Equal(new[] { "6", "2" }, Texts(form, "lIloscBezpiecznik", "lIloscZabezpieczenie"));
+            }
+        }
+
+        [Fact]
+        public void Softstart_Dalej_ShowsTheSoftstarterRow()
+        {
+            using (Form1 form = Open())
+            {
+                Search(form, "bSoftstart", "400", "Bezpieczniki", "3RW30", "Typ 1");
+                Assert.Equal(new[] { "3RW3016-1BB14", "1", "3RU1116-1JB0", "3NP4010-0CH01", "1LA7113-4AA10" },
+                    Texts(form, "tSoftstart", "lIloscSoftstart", "tPrzekaznik", "tZabezpieczenie", "tSilnik"));
+            }
+        }
+
+        [Fact]
+        public void PowerList_ChoosingAnotherPowerShowsItsRow()
+        {
+            using (Form1 form = Open())
+            {
+                Search(form, "bBezposredni", "400", "Wyłącznik", "Brak", "Typ 1");
+                Assert.Equal("3RV1021-0KA10", Get<TextBox>(form, "tZabezpieczenie").Text);
+                Get<ComboBox>(form, "co1").SelectedIndex = 2;
+                Assert.Equal(new[] { "3RV1021-4AA10", "3RT1025-1BB40", "1LA7133-4AA10", "15,2 A" },
+                    Texts(form, "tZabezpieczenie", "tStycznik", "tSilnik", "tPrad_silnika"));
+            }
+        }
+
+        [Fact]
+        public void Wycena_WritesARowPerShownComponent()
+        {
+            using (Form1 form = Open())
+            {
+                Search(form, "bBezposredni", "400", "Wyłącznik", "Brak", "Typ 1");
+                File.Delete("Exchange.xml");
+                Click(form, "bWycena");
+                DataSet exchange = new DataSet();
+                exchange.ReadXml("Exchange.xml");
+                Assert.Equal(new[] { "3RV1021-0KA10|1", "4NC5225-0CC20|1", "3RT1015-1BB41|1", "3LD2003-0TK51|1", "1LA7070-4AA10|1" },
+                    exchange.Tables["Exchange"].Rows.Cast<DataRow>().Select(row => row["CatalogueNumber"] + "|" + row["Qty"]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void Powrot_HidesTheResultsAndKeepsTheParameters()
+        {
+            using (Form1 form = Open())
+            {
+                Search(form, "bBezposredni", "690", "Bezpieczniki", "Elektroniczny", "Typ 2");
+                Click(form, "bPowrot");
+                Assert.False(Get<Panel>(form, "pWyniki").Visible);
+                Assert.Equal("", Get<TextBox>(form, "tZabezpieczenie").Text);
+                Assert.Equal(new[] { "690", "Bezpieczniki", "Elektroniczny", "Typ 2" }, Texts(form, "cNapiecie", "cZabezpieczenie", "cPrzekaznik", "cKoordynacja"));
+                Click(form, "bDalej");
+                Assert.True(Get<Panel>(form, "pWyniki").Visible);
+                Assert.Equal("3RB2016-1NB0", Get<TextBox>(form, "tPrzekaznik").Text);
+            }
+        }
+
+        [Fact]
+        public void Info_OpensTabelkaWithTheSoftstartRows()
+        {
+            using (Form1 form = Open())
+            {
+                Click(form, "bSoftstart");
+                DataTable shown = null;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += (sender, e) =>
+                {
+                    Tabelka tabelka = Application.OpenForms.OfType<Tabelka>().FirstOrDefault();
+                    if (tabelka != null)
+                    {
+                        timer.Stop();
+                        shown = (DataTable)((DataGridView)tabelka.Controls[0]).DataSource;
+                        tabelka.Close();
+                    }
+                };
+                timer.Start();
+                Click(form, "bInfo");
+                Assert.Equal(22, shown.Rows.Count);
+                Assert.All(shown.Rows.Cast<DataRow>(), row => Assert.StartsWith("3RW", (string)row["SIKOSTART"]));
+            }
         }
     }
 }
