@@ -679,7 +679,7 @@ namespace WindowsApplication1
                 else
                 {
                     // For fuses the relay row is shown only with 3RW30; the branch for other types
-                    // leaves the overload relay hidden and does not show a softstart quantity.
+                    // leaves the overload relay hidden.
                     if (cZabezpieczenie.Text == "Bezpieczniki" & cPrzekaznik.Text == "3RW30")
                     {
                         //Bezpiecznik
@@ -795,6 +795,7 @@ namespace WindowsApplication1
                         tSoftstart.Visible = true;
                         laSoftstart.Visible = true;
                         pSoftstart.Visible = true;
+                        lIloscSoftstart.Visible = true;
                         //Label Wyłącznik = Bezpieczniki
                         laZabezpieczenie.Text = "Rozłącznik bezpiecznikowy";
                         laStycznik.Text = "Stycznik";
@@ -1706,17 +1707,13 @@ namespace WindowsApplication1
             }
         }
 
-        /// <summary>
-        /// This checks the relay combo, not the bound part number, so its relay types never start
-        /// with these prefixes and the picture set in bDalej_Click is left as is.
-        /// </summary>
         private void tPrzekaznik_TextChanged(object sender, EventArgs e)
         {
-            if (cPrzekaznik.Text.StartsWith("3RU", StringComparison.InvariantCultureIgnoreCase))
+            if (tPrzekaznik.Text.StartsWith("3RU", StringComparison.InvariantCultureIgnoreCase))
             {
                 pPrzekaznik.Image = Image.FromFile("Resources/3RU.GIF");
             }
-            else if (cPrzekaznik.Text.StartsWith("3RB", StringComparison.InvariantCultureIgnoreCase))
+            else if (tPrzekaznik.Text.StartsWith("3RB", StringComparison.InvariantCultureIgnoreCase))
             {
                 pPrzekaznik.Image = Image.FromFile("Resources/3RB.GIF");
             }
@@ -2407,6 +2404,7 @@ namespace WindowsApplication1
             this.tPrzekaznik.Size = new System.Drawing.Size(118, 13);
             this.tPrzekaznik.TabIndex = 56;
             this.tPrzekaznik.Visible = false;
+            this.tPrzekaznik.TextChanged += new System.EventHandler(this.tPrzekaznik_TextChanged);
             // 
             // lIloscPrzekaznik
             // 

@@ -232,6 +232,41 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
+        public void Softstart_3RW40WithFuses_ShowsTheSoftstarterQuantity()
+        {
+            using (Form1 form = Open())
+            {
+                Search(form, "bSoftstart", "400", "Bezpieczniki", "3RW40", "Typ 1");
+                // The quantity labels start visible; Powrót hides them, so the second search shows what the branch shows.
+                Click(form, "bPowrot");
+                Click(form, "bDalej");
+                Assert.Equal(new[] { "3RW4026-1BB14", "1" }, Texts(form, "tSoftstart", "lIloscSoftstart"));
+                Assert.True(Get<Label>(form, "lIloscSoftstart").Visible);
+                Assert.False(Get<TextBox>(form, "tPrzekaznik").Visible);
+            }
+        }
+
+        // The placeholder pictures look alike: a new picture object shows that the handler loaded one.
+        [Fact]
+        public void RelayPicture_FollowsTheRelayPartNumber()
+        {
+            using (Form1 form = Open())
+            {
+                Search(form, "bBezposredni", "400", "Bezpieczniki", "Termiczny", "Typ 2");
+                PictureBox picture = Get<PictureBox>(form, "pPrzekaznik");
+                TextBox relay = Get<TextBox>(form, "tPrzekaznik");
+                object shown = picture.Image;
+                relay.Text = "Brak";
+                Assert.Same(shown, picture.Image);
+                relay.Text = "3RB2016-1NB0";
+                Assert.NotSame(shown, picture.Image);
+                shown = picture.Image;
+                relay.Text = "3RU1116-1GB0";
+                Assert.NotSame(shown, picture.Image);
+            }
+        }
+
+        [Fact]
         public void PowerList_ChoosingAnotherPowerShowsItsRow()
         {
             using (Form1 form = Open())
