@@ -229,16 +229,13 @@ namespace WindowsApplication1
                 pSchemat.Image = Image.FromFile("Resources/Softstart_Bezpieczniki_3RW4.GIF");
             }
 
-            // The temporary Text binding is cleared again straight after DataSource is set, so co1
-            // only acts as a position selector over dView and the other bound controls follow its
-            // selection.
-            co1.DataBindings.Add("Text", dView, "ID");
+            // co1 only acts as a position selector over dView and the other bound controls follow
+            // its selection.
             co1.DisplayMember = "Moc";
             // ValueMember is given as "IDMoc" while the query selects IDMOC; DataView column
             // lookup is case-insensitive, so both refer to the same column.
             co1.ValueMember = "IDMoc";
             co1.DataSource = dView;
-            co1.DataBindings.Clear();
             //zabezpieczenie
             if (tZabezpieczenie.Text.StartsWith("3KL", StringComparison.InvariantCultureIgnoreCase))
             {
@@ -2223,7 +2220,7 @@ namespace WindowsApplication1
             this.dataGrid1.Name = "dataGrid1";
             this.dataGrid1.ReadOnly = true;
             this.dataGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGrid1.Size = new System.Drawing.Size(33, 19);
+            this.dataGrid1.Size = new System.Drawing.Size(33, 100);
             this.dataGrid1.TabIndex = 9;
             this.dataGrid1.Visible = false;
             // 

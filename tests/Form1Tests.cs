@@ -273,9 +273,13 @@ namespace WindowsApplication1.Tests
             {
                 Search(form, "bBezposredni", "400", "Wyłącznik", "Brak", "Typ 1");
                 Assert.Equal("3RV1021-0KA10", Get<TextBox>(form, "tZabezpieczenie").Text);
-                Get<ComboBox>(form, "co1").SelectedIndex = 2;
-                Assert.Equal(new[] { "3RV1021-4AA10", "3RT1025-1BB40", "1LA7133-4AA10", "15,2 A" },
+                ComboBox co1 = Get<ComboBox>(form, "co1");
+                co1.Focus();
+                co1.SelectedIndex = 1;
+                Assert.Equal(new[] { "3RV1021-1GA10", "3RT1015-1BB41", "1LA7106-4AA10", "4,9 A" },
                     Texts(form, "tZabezpieczenie", "tStycznik", "tSilnik", "tPrad_silnika"));
+                Assert.True(form.ValidateChildren());
+                Assert.Equal(2L, ((DataRowView)co1.SelectedItem)["ID"]);
             }
         }
 
