@@ -46,8 +46,8 @@ namespace WindowsApplication1.Tests
                 .Invoke(Get<Panel>(form, "pParametry"), new object[] { new MouseEventArgs(MouseButtons.None, 0, 10, 10, 0) });
         }
 
-        // A mode button, the four lists in their order, then Dalej as the mouse over the panel enables it.
-        static void Search(Form1 form, string mode, string napiecie, string zabezpieczenie, string przekaznik, string koordynacja)
+        // A mode button, then the four lists in their order, and the mouse over the panel.
+        static void ChooseAll(Form1 form, string mode, string napiecie, string zabezpieczenie, string przekaznik, string koordynacja)
         {
             Click(form, mode);
             Choose(form, "cNapiecie", napiecie);
@@ -55,6 +55,11 @@ namespace WindowsApplication1.Tests
             Choose(form, "cPrzekaznik", przekaznik);
             Choose(form, "cKoordynacja", koordynacja);
             MoveMouseOverParameters(form);
+        }
+
+        static void Search(Form1 form, string mode, string napiecie, string zabezpieczenie, string przekaznik, string koordynacja)
+        {
+            ChooseAll(form, mode, napiecie, zabezpieczenie, przekaznik, koordynacja);
             Click(form, "bDalej");
         }
 
@@ -129,12 +134,7 @@ namespace WindowsApplication1.Tests
         {
             using (Form1 form = Open())
             {
-                Click(form, "bNawrotny");
-                Choose(form, "cNapiecie", "500");
-                Choose(form, "cZabezpieczenie", "Wyłącznik");
-                Choose(form, "cPrzekaznik", "Brak");
-                Choose(form, "cKoordynacja", "Typ 1");
-                MoveMouseOverParameters(form);
+                ChooseAll(form, "bNawrotny", "500", "Wyłącznik", "Brak", "Typ 1");
                 Click(form, "bClear");
                 Assert.Equal(new[] { "400", "500", "690" }, Items(form, "cNapiecie"));
                 Assert.Empty(Items(form, "cZabezpieczenie"));
