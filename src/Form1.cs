@@ -1489,6 +1489,8 @@ namespace WindowsApplication1
             // Reset returns the form to the start screen: results hidden, parameter lists emptied,
             // mode buttons enabled again.
             NewDataSet.Clear();
+            // Hidden before the bindings are cleared: its VisibleChanged handler rebinds two labels.
+            pZabezpGT.Visible = false;
 
             foreach (Control ctrl1 in this.pWyniki.Controls)
             {
@@ -1571,7 +1573,6 @@ namespace WindowsApplication1
             pWyniki.Visible = false;
             bDalej.Enabled = false;
             bInfo.Visible = false;
-            pZabezpGT.Visible = false;
 
         }
 

@@ -217,6 +217,10 @@ namespace WindowsApplication1.Tests
                 Assert.Equal(new[] { "3", "1" }, Texts(form, "lIloscBezpiecznik", "lIloscZabezpieczenie"));
                 Get<RadioButton>(form, "rbZabezpieczenie2").Checked = true;
                 Assert.Equal(new[] { "6", "2" }, Texts(form, "lIloscBezpiecznik", "lIloscZabezpieczenie"));
+                // Reset with the panel shown leaves no binding behind for the next search.
+                Click(form, "bReset");
+                Search(form, "bGT", "400", "Bezpieczniki", "Termiczny", "Typ 2");
+                Assert.Equal(new[] { "3", "1" }, Texts(form, "lIloscBezpiecznik", "lIloscZabezpieczenie"));
             }
         }
 
