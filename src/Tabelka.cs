@@ -3,6 +3,7 @@ namespace WindowsApplication1
     using System;
     using System.Data;
     using System.Data.OleDb;
+    using System.Linq;
     using System.Windows.Forms;
 
     public class Tabelka : Form
@@ -18,7 +19,8 @@ namespace WindowsApplication1
         //Tabela softstartów
         private void Tabelka_Load(object sender, EventArgs e)
         {
-            OleDbConnection con = new OleDbConnection(new Form1().conString);
+            // Opened by Form1's Info button: its connection string is read from the open Form1.
+            OleDbConnection con = new OleDbConnection(Application.OpenForms.OfType<Form1>().First().conString);
             con.Open();
             string cmd = "SELECT Typ_Softstart,Napięcie_zasilania,Zabezpieczenie_obwodu,Koordynacja,Moc,SIKOSTART FROM Dane WHERE Rodzaj_sterowania = ? ORDER BY Typ_Softstart,Moc";
             OleDbCommand cmd2 = new OleDbCommand(cmd, con);
