@@ -165,18 +165,18 @@ namespace WindowsApplication1
                 // containing a quote would break the expression, so the combo items must stay
                 // plain text. For softstart the relay combo holds the softstarter type, so it is
                 // matched against Typ_Softstart rather than the relay column.
-                dView.RowFilter = "Napięcie_zasilania = '" + cNapiecie.Text.ToString() + "'" +
-                                "AND Zabezpieczenie_obwodu = '" + cZabezpieczenie.Text.ToString() +
-                                "'AND Typ_Softstart ='" + cPrzekaznik.Text.ToString() +
-                                "'AND Koordynacja = '" + cKoordynacja.Text.ToString() + "'";
+                dView.RowFilter = "Napięcie_zasilania = '" + cNapiecie.Text + "'" +
+                                "AND Zabezpieczenie_obwodu = '" + cZabezpieczenie.Text +
+                                "'AND Typ_Softstart ='" + cPrzekaznik.Text +
+                                "'AND Koordynacja = '" + cKoordynacja.Text + "'";
             }
 
             else
             {
-                dView.RowFilter = "Napięcie_zasilania = '" + cNapiecie.Text.ToString() + "'" +
-                                "AND Zabezpieczenie_obwodu = '" + cZabezpieczenie.Text.ToString() +
-                                "'AND Przekaźnik_przeciążeniowy ='" + cPrzekaznik.Text.ToString() +
-                                "'AND Koordynacja = '" + cKoordynacja.Text.ToString() + "'";
+                dView.RowFilter = "Napięcie_zasilania = '" + cNapiecie.Text + "'" +
+                                "AND Zabezpieczenie_obwodu = '" + cZabezpieczenie.Text +
+                                "'AND Przekaźnik_przeciążeniowy ='" + cPrzekaznik.Text +
+                                "'AND Koordynacja = '" + cKoordynacja.Text + "'";
             }
             // Sorting by Moc makes the first row (the one bound controls show first) the
             // lowest-power match, and orders co1 by power.
