@@ -71,7 +71,7 @@ namespace WindowsApplication1
         private System.Windows.Forms.Button bInfo;
         private System.Windows.Forms.Button bPowrot;
         private TextBox tPrzekaznik;
-        private ComboBox co1;
+        private ComboBox cMoc;
         private Panel pZabezpGT;
         private RadioButton rbZabezpieczenie2;
         private RadioButton rbZabezpieczenie1;
@@ -104,8 +104,8 @@ namespace WindowsApplication1
             bSoftstart.Enabled = false;
             pParametry.Enabled = false;
 
-            co1.DataBindings.Clear();
-            co1.Text = "";
+            cMoc.DataBindings.Clear();
+            cMoc.Text = "";
             tSchemat.Visible = true;
 
             //Clear the bindings
@@ -179,7 +179,7 @@ namespace WindowsApplication1
                                 "'AND Koordynacja = '" + cKoordynacja.Text + "'";
             }
             // Sorting by Moc makes the first row (the one bound controls show first) the
-            // lowest-power match, and orders co1 by power.
+            // lowest-power match, and orders cMoc by power.
             dView.Sort = "Moc ASC";
 
 
@@ -229,13 +229,13 @@ namespace WindowsApplication1
                 pSchemat.Image = Image.FromFile("Resources/Softstart_Bezpieczniki_3RW4.GIF");
             }
 
-            // co1 only acts as a position selector over dView and the other bound controls follow
+            // cMoc only acts as a position selector over dView and the other bound controls follow
             // its selection.
-            co1.DisplayMember = "Moc";
+            cMoc.DisplayMember = "Moc";
             // ValueMember is given as "IDMoc" while the query selects IDMOC; DataView column
             // lookup is case-insensitive, so both refer to the same column.
-            co1.ValueMember = "IDMoc";
-            co1.DataSource = dView;
+            cMoc.ValueMember = "IDMoc";
+            cMoc.DataSource = dView;
             //zabezpieczenie
             if (tZabezpieczenie.Text.StartsWith("3KL", StringComparison.InvariantCultureIgnoreCase))
             {
@@ -1942,7 +1942,7 @@ namespace WindowsApplication1
             this.lIloscSilnik = new System.Windows.Forms.Label();
             this.tSchemat = new System.Windows.Forms.TextBox();
             this.lIloscLacznik = new System.Windows.Forms.Label();
-            this.co1 = new System.Windows.Forms.ComboBox();
+            this.cMoc = new System.Windows.Forms.ComboBox();
             this.lIloscSoftstart = new System.Windows.Forms.Label();
             this.tPrzekaznik = new System.Windows.Forms.TextBox();
             this.lIloscPrzekaznik = new System.Windows.Forms.Label();
@@ -2247,7 +2247,7 @@ namespace WindowsApplication1
             this.pWyniki.Controls.Add(this.lIloscSilnik);
             this.pWyniki.Controls.Add(this.tSchemat);
             this.pWyniki.Controls.Add(this.lIloscLacznik);
-            this.pWyniki.Controls.Add(this.co1);
+            this.pWyniki.Controls.Add(this.cMoc);
             this.pWyniki.Controls.Add(this.lIloscSoftstart);
             this.pWyniki.Controls.Add(this.tPrzekaznik);
             this.pWyniki.Controls.Add(this.lIloscPrzekaznik);
@@ -2368,15 +2368,15 @@ namespace WindowsApplication1
             this.lIloscLacznik.Text = "   ";
             this.lIloscLacznik.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // co1
+            // cMoc
             // 
-            this.co1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.co1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.co1.FormattingEnabled = true;
-            this.co1.Location = new System.Drawing.Point(169, 11);
-            this.co1.Name = "co1";
-            this.co1.Size = new System.Drawing.Size(118, 21);
-            this.co1.TabIndex = 57;
+            this.cMoc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cMoc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.cMoc.FormattingEnabled = true;
+            this.cMoc.Location = new System.Drawing.Point(169, 11);
+            this.cMoc.Name = "cMoc";
+            this.cMoc.Size = new System.Drawing.Size(118, 21);
+            this.cMoc.TabIndex = 57;
             // 
             // lIloscSoftstart
             // 

@@ -173,7 +173,7 @@ namespace WindowsApplication1.Tests
             {
                 Search(form, "bBezposredni", "400", "Bezpieczniki", "Termiczny", "Typ 2");
                 Assert.True(Get<Panel>(form, "pWyniki").Visible);
-                Assert.Equal("2.2", Get<ComboBox>(form, "co1").Text.Replace(',', '.'));
+                Assert.Equal("2.2", Get<ComboBox>(form, "cMoc").Text.Replace(',', '.'));
                 Assert.Equal(new[] { "3NP4010-0CH01", "1", "3NA3803", "3", "3RT1016-1BB41", "1", "3RU1116-1GB0", "1", "1LA7106-4AA10" },
                     Texts(form, "tZabezpieczenie", "lIloscZabezpieczenie", "tBezpiecznik", "lIloscBezpiecznik", "tStycznik", "lIloscStycznik", "tPrzekaznik", "lIloscPrzekaznik", "tSilnik"));
                 Assert.True(Get<TextBox>(form, "tPrzekaznik").Visible);
@@ -212,7 +212,7 @@ namespace WindowsApplication1.Tests
             {
                 Search(form, "bGT", "400", "Bezpieczniki", "Termiczny", "Typ 2");
                 Assert.False(Get<Panel>(form, "pZabezpGT").Visible);
-                Get<ComboBox>(form, "co1").SelectedIndex = 1;
+                Get<ComboBox>(form, "cMoc").SelectedIndex = 1;
                 Assert.True(Get<Panel>(form, "pZabezpGT").Visible);
                 Assert.Equal(new[] { "3", "1" }, Texts(form, "lIloscBezpiecznik", "lIloscZabezpieczenie"));
                 Get<RadioButton>(form, "rbZabezpieczenie2").Checked = true;
@@ -277,13 +277,13 @@ namespace WindowsApplication1.Tests
             {
                 Search(form, "bBezposredni", "400", "Wyłącznik", "Brak", "Typ 1");
                 Assert.Equal("3RV1021-0KA10", Get<TextBox>(form, "tZabezpieczenie").Text);
-                ComboBox co1 = Get<ComboBox>(form, "co1");
-                co1.Focus();
-                co1.SelectedIndex = 1;
+                ComboBox cMoc = Get<ComboBox>(form, "cMoc");
+                cMoc.Focus();
+                cMoc.SelectedIndex = 1;
                 Assert.Equal(new[] { "3RV1021-1GA10", "3RT1015-1BB41", "1LA7106-4AA10", "4,9 A" },
                     Texts(form, "tZabezpieczenie", "tStycznik", "tSilnik", "tPrad_silnika"));
                 Assert.True(form.ValidateChildren());
-                Assert.Equal(2L, ((DataRowView)co1.SelectedItem)["ID"]);
+                Assert.Equal(2L, ((DataRowView)cMoc.SelectedItem)["ID"]);
             }
         }
 
